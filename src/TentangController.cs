@@ -1,0 +1,11 @@
+using Microsoft.AspNetCore.Mvc;
+
+namespace allalia.Controllers;
+
+public class TentangController : Controller
+{
+    public IActionResult Index()
+    {
+        return View();
+    }
+}
