@@ -1,0 +1,3 @@
+namespace allalia.Models;
+
+public class MonthlyActivityViewModel;
