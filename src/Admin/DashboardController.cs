@@ -1,5 +1,4 @@
 using allalia.Helpers;
-using allalia.Models;
 using Microsoft.AspNetCore.Mvc;
 
 namespace allalia.Controllers.Admin;
@@ -19,7 +18,7 @@ public class DashboardController : Controller
         ViewBag.Stats = stats;
         ViewBag.Species = species;
         ViewBag.Locations = locations;
-        ViewBag.MonthlyActivity = null as List<MonthlyActivityViewModel>;
+        ViewBag.MonthlyActivity = null;
 
         return View(recentSightings);
     }

@@ -1,3 +1,0 @@
-namespace allalia.Models;
-
-public class MonthlyActivityViewModel;
